@@ -175,12 +175,12 @@ namespace Gui
             try
             {
                 cmbEntryYear.InputScope = new UserControlLibrary.InputScope( 1, 99 );
-                cmbEntryYear.DisabledKeys.Add( Keys.Delete );
-                cmbEntryYear.DisabledKeys.Add( Keys.Space );
+                cmbEntryYear.DisabledKeys.Add( (int)Keys.Delete );
+                cmbEntryYear.DisabledKeys.Add( (int)Keys.Space );
 
                 cmbEntryQuestionNo.InputScope = new UserControlLibrary.InputScope( 1, 80 );
-                cmbEntryQuestionNo.DisabledKeys.Add( Keys.Delete );
-                cmbEntryQuestionNo.DisabledKeys.Add( Keys.Space );
+                cmbEntryQuestionNo.DisabledKeys.Add( (int)Keys.Delete );
+                cmbEntryQuestionNo.DisabledKeys.Add( (int)Keys.Space );
 
                 // The controls are reset before the width is measured, and the width depends only
                 // on the category items.
