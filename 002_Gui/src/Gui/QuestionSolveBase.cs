@@ -227,13 +227,17 @@ namespace Gui
 
                 Choice c = new Choice(strArray[i]);
 
-                // Choices sit 200 pixels apart on one row: x = 10, 210, 410, 610.
-                c.Location = new Point(200 * i + 10, 330);
+                // Choices sit 200 pixels apart on one row: x = 10, 210, 410, 610, just below the
+                // sentence, whose place InitializeComponent has already scaled.
+                c.Location = new Point(200 * i + 10, lblSentence.Bottom + 10);
                 
                 c.Click += new EventHandler(Choice_Click);
                 
                 lstChoice.Add(c);
                 this.Controls.Add(c);
+                // A choice scaled wider than 200 pixels overlaps the next one; each new choice goes
+                // in front so its check box stays visible.
+                c.BringToFront();
             }
         }
 
