@@ -21,7 +21,7 @@ namespace Tests
         }
 
         [Fact]
-        public void MainMenuSavesTheRegisteredQuestionWhenTheEntryScreenCloses()
+        public void MainMenuLeadsToEntryThatSavesAndToRandomMode()
         {
             string root = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             string work = Directory.CreateDirectory(Path.Combine(root, "a", "b", "c")).FullName;
@@ -30,27 +30,37 @@ namespace Tests
             Environment.CurrentDirectory = work;
             try
             {
+                DataManagementTests.Stored(QuestionFixNum.FILE_NAME, Enumerable.Range(1, 4).Select(no => DataManagementTests.Question(2015, no, 0)));
+                string total = null;
                 using (MessageBoxes boxes = new MessageBoxes())
                 using (Gui.MainMenu menu = new Gui.MainMenu())
                 {
                     menu.Show();
+                    // Four stored questions are fewer than a set: the error shows and the menu stays.
+                    Ui.Click(menu, "btnToRandom");
+                    Assert.Equal(new[] { "" }, boxes.Titles);
+                    Assert.True(menu.Visible);
+
                     Ui.When<QuestionEntry>(entry =>
                     {
                         Fill(entry, "登録する問題");
                         Ui.Click(entry, "btnAddQuestion");
                         Ui.Click(entry, "btnEntryToMainMenu");
                     });
-
                     Ui.Click(menu, "btnToEntry");
-                    // One stored question is fewer than a random set needs: the error shows and
-                    // the menu stays.
+
+                    Ui.When<QuestionSolveRandom>(form =>
+                    {
+                        total = Ui.Find<Label>(form, "lblQuestionNumberSum").Text;
+                        Ui.Click(form, "btnToModeSelect");
+                    });
                     Ui.Click(menu, "btnToRandom");
 
-                    Assert.Equal(new[] { "登録完了", "確認", "" }, boxes.Titles);
-                    Assert.True(menu.Visible);
+                    Assert.Equal(new[] { "", "登録完了", "確認", "確認" }, boxes.Titles);
+                    Assert.Equal("5", total);
                 }
 
-                Question1Select4Answer saved = (Question1Select4Answer)new QuestionManager(QuestionFixNum.FILE_NAME).GetQuestionData().Single();
+                Question1Select4Answer saved = (Question1Select4Answer)new QuestionManager(QuestionFixNum.FILE_NAME).GetQuestionData()[4];
                 Assert.Equal("登録する問題", saved.Sentence);
                 Assert.Equal(2010, saved.Year);
             }
