@@ -32,7 +32,11 @@ namespace Tests
 
             try
             {
-                List<QuestionBase> loaded = Stored(path, new[] { Question(2010, 1, 2), Question(2021, 80, 3) }).GetQuestionData();
+                // A save keeps the list, so saving the same manager again loses nothing.
+                QuestionManager stored = Stored(path, new[] { Question(2010, 1, 2), Question(2021, 80, 3) });
+                stored.SaveQuestionData();
+                stored.SaveQuestionData();
+                List<QuestionBase> loaded = new QuestionManager(path).GetQuestionData();
 
                 Assert.Equal(2, loaded.Count);
                 Question1Select4Answer q = (Question1Select4Answer)loaded[1];

@@ -218,9 +218,6 @@ namespace DataManagement
                 if (writer != null)
                 {
                     writer.Close();
-                    // After a save that opened the file, the in-memory list is emptied, so
-                    // GetQuestionData returns nothing until the file is loaded again.
-                    this.lstQuestionData.Clear();
                 }
             }
 #pragma warning restore 0168

@@ -18,7 +18,7 @@ namespace Gui
         {
             try
             {
-                // SaveQuestionData empties the manager's list, so each visit loads a new one.
+                // Each visit loads the questions from the file anew.
                 QuestionManager qsm = new QuestionManager(QuestionFixNum.FILE_NAME);
                 using (QuestionEntry form = new QuestionEntry(qsm))
                 {
