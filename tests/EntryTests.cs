@@ -121,9 +121,25 @@ namespace Tests
                 Assert.True(refused(year, "2", 'a'));
                 Assert.False(refused(year, "22", '\b'));
 
+                // A typed digit or Backspace replaces the selected text.
+                year.SelectAll();
+                foreach (char key in new[] { '5', '\b' })
+                {
+                    KeyPressEventArgs press = new KeyPressEventArgs(key);
+                    Ui.Raise(year, "OnKeyPress", press);
+                    Assert.False(press.Handled);
+                }
+
+                // A first digit below Start is taken while more digits can bring it into range.
+                number.InputScope = new InputScope(10, 80);
+                Assert.False(refused(number, "", '1'));
+                Assert.True(refused(number, "", '9'));
+
+                // A disabled key is kept from KeyPress too.
                 KeyEventArgs delete = new KeyEventArgs(Keys.Delete);
                 Ui.Raise(year, "OnKeyDown", delete);
                 Assert.True(delete.Handled);
+                Assert.True(delete.SuppressKeyPress);
             }
         }
     }

@@ -144,9 +144,18 @@ namespace UserControlLibrary
         /// <param name="start">構造体の指定開始</param>
         /// <param name="end">構造体の指定終了</param>
         /// <param name="value">入力された値</param>
-        /// <returns>TRUE=範囲外  FALSE=範囲内</returns>
+        /// <returns>TRUE=範囲外  FALSE=範囲内（桁を足せば範囲内になる値も含む）</returns>
         private static bool CheckScopeOut(int start, int end, int value)
         {
+            // A value below start is taken while more digits can bring it into range. For
+            // example, with a range of 10 to 99, 1 is taken as the start of 10 to 19.
+            for (long low = value, high = value; value > 0 && low <= end; low *= 10, high = high * 10 + 9)
+            {
+                if (high >= start)
+                {
+                    return false;
+                }
+            }
             if (value < start || value > end)
             {
                 //キーを受け入れない
@@ -161,13 +170,13 @@ namespace UserControlLibrary
             int key;
 
             // The values are compared with KeyValue, so the list must hold key codes, not
-            // characters. Marking a key as handled blocks it here, before KeyPress.
+            // characters. Suppressing a key blocks it here and keeps it from KeyPress too.
             foreach (var item in lstDisabledKeys)
             {
                 key = item;
                 if (key == e.KeyValue)
                 {
-                    e.Handled = true;
+                    e.SuppressKeyPress = true;
                     return;
                 }
             }
@@ -176,8 +185,8 @@ namespace UserControlLibrary
         // このこんぼボックスでのKeyPressイベント
         private void FigureOnlyComboBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            //入力中の文字列に加える
-            string text = this.Text.Insert(this.SelectionStart, e.KeyChar.ToString());
+            //入力中の文字列に加える（選択中の文字列は置き換える）
+            string text = this.Text.Remove(this.SelectionStart, this.SelectionLength).Insert(this.SelectionStart, e.KeyChar.ToString());
             int parsedText;
 
             if (CheckZeroPadding(text))
@@ -190,9 +199,9 @@ namespace UserControlLibrary
             {
                 e.Handled = CheckScopeOut(ips.Start, ips.End, parsedText);
             }
-            else if (e.KeyChar == (char)8 && this.SelectionStart != 0)
+            else if (e.KeyChar == (char)8 && (this.SelectionStart != 0 || this.SelectionLength != 0))
             {
-                text = this.Text.Remove(this.SelectionStart - 1, 1);
+                text = this.SelectionLength != 0 ? this.Text.Remove(this.SelectionStart, this.SelectionLength) : this.Text.Remove(this.SelectionStart - 1, 1);
 
                 if (int.TryParse(text, out parsedText))
                 {
