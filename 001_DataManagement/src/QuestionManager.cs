@@ -32,7 +32,7 @@ namespace DataManagement
 
                     foreach( XmlNode node in nodelist )
                     {
-                        QuestionBase data = new Question1Select4Answer();
+                        Question1Select4Answer data = new Question1Select4Answer();
                         data.QuestionForm = 0;
                         // A missing attribute makes GetNamedItem return null and the Value access
                         // throws; int.Parse throws on non-numeric text.
@@ -44,15 +44,15 @@ namespace DataManagement
                         data.QuestionNo = int.Parse(
                             node.Attributes.GetNamedItem(QuestionFixNum.NODE_NO).Value
                             );
-                        (data as Question1Select4Answer).Sentence      = node.ChildNodes.Item(0).InnerText;
-                        (data as Question1Select4Answer).Choices[ 0 ]  = node.ChildNodes.Item(1).InnerText;
-                        (data as Question1Select4Answer).Choices[ 1 ]  = node.ChildNodes.Item(2).InnerText;
-                        (data as Question1Select4Answer).Choices[ 2 ]  = node.ChildNodes.Item(3).InnerText;
-                        (data as Question1Select4Answer).Choices[ 3 ]  = node.ChildNodes.Item(4).InnerText;
-                        (data as Question1Select4Answer).Answer        = int.Parse(
+                        data.Sentence      = node.ChildNodes.Item(0).InnerText;
+                        data.Choices[ 0 ]  = node.ChildNodes.Item(1).InnerText;
+                        data.Choices[ 1 ]  = node.ChildNodes.Item(2).InnerText;
+                        data.Choices[ 2 ]  = node.ChildNodes.Item(3).InnerText;
+                        data.Choices[ 3 ]  = node.ChildNodes.Item(4).InnerText;
+                        data.Answer        = int.Parse(
                             node.ChildNodes.Item(5).InnerText
                         );
-                        (data as Question1Select4Answer).Category = node.ChildNodes.Item(6).InnerText;
+                        data.Category = node.ChildNodes.Item(6).InnerText;
                         lstQuestionData.Add(data);
                     }
                 }
