@@ -147,7 +147,6 @@ namespace DataManagement
                 doc.AppendChild(root);
                 foreach( Question1Select4Answer data in lstQuestionData )
                 {
-                    XmlElement __root;
                     XmlElement _examination;
                     XmlElement _question;
                     XmlElement _sentence;
@@ -155,8 +154,6 @@ namespace DataManagement
                     XmlElement _answer;
                     XmlElement _category;
 
-                    // This clone is never attached to the document.
-                    __root = (XmlElement)root.Clone();
                     _examination = (XmlElement)examination.Clone();
                     _question = (XmlElement)question.Clone();
                     _sentence = (XmlElement)sentence.Clone();
@@ -169,7 +166,7 @@ namespace DataManagement
 
                     _examination.SetAttribute(QuestionFixNum.NODE_YEAR, data.Year.ToString());
                     _examination.SetAttribute(QuestionFixNum.NODE_SEASON, data.Season);
-                    _examination.SetAttribute(QuestionFixNum.NODE_TIME, data.TimeDiv.ToString());
+                    _examination.SetAttribute(QuestionFixNum.NODE_TIME, data.TimeDiv);
 
                     _question.SetAttribute(QuestionFixNum.NODE_NO, data.QuestionNo.ToString());
 
