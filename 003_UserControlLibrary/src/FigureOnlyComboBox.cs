@@ -167,13 +167,10 @@ namespace UserControlLibrary
         // こんぼぼっくすでのKeyDownイベント
         private void FigureOnlyComboBox_KeyDown(object sender, KeyEventArgs e)
         {
-            int key;
-
             // The values are compared with KeyValue, so the list must hold key codes, not
             // characters. Suppressing a key blocks it here and keeps it from KeyPress too.
-            foreach (var item in lstDisabledKeys)
+            foreach (int key in lstDisabledKeys)
             {
-                key = item;
                 if (key == e.KeyValue)
                 {
                     e.SuppressKeyPress = true;
@@ -199,7 +196,7 @@ namespace UserControlLibrary
             {
                 e.Handled = CheckScopeOut(ips.Start, ips.End, parsedText);
             }
-            else if (e.KeyChar == (char)8 && (this.SelectionStart != 0 || this.SelectionLength != 0))
+            else if (e.KeyChar == (char)Keys.Back && (this.SelectionStart != 0 || this.SelectionLength != 0))
             {
                 text = this.SelectionLength != 0 ? this.Text.Remove(this.SelectionStart, this.SelectionLength) : this.Text.Remove(this.SelectionStart - 1, 1);
 
