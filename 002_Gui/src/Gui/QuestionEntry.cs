@@ -227,7 +227,7 @@ namespace Gui
             {
                 // This keeps the widest item width in pixels, cut to an int on each step. For
                 // example, a widest item of 180.6 gives 180, and the drop-down becomes 195 wide.
-                _width = (int)Math.Max( (float)_width, gs.MeasureString( _list_string_value, this.cmbEntryCategory.Font ).Width );
+                _width = (int)Math.Max( _width, gs.MeasureString( _list_string_value, this.cmbEntryCategory.Font ).Width );
             }
             gs.Dispose();
             this.cmbEntryCategory.DropDownWidth = _width + CATEGORY_SPACE;
